@@ -1,0 +1,4 @@
+namespace selectors {
+    public class Main : System.Activities.Activity {
+    }
+}

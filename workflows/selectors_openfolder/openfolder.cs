@@ -1,0 +1,4 @@
+namespace selectors {
+    public class openfolder : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,4 @@
+namespace selectors {
+    public class readAge : System.Activities.Activity {
+    }
+}
